@@ -1,0 +1,6 @@
+namespace AlneDex.POT.Services.Implementation.Pot
+{
+    public class PotService : PotServiceGenerated
+    {
+    }
+}
