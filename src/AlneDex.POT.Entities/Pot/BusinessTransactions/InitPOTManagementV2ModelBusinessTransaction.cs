@@ -1,0 +1,60 @@
+using System;
+using AlneDex.Services.Community.Contracts.Companies;
+using AlneDex.Services.Community.Contracts.Users;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Entities.Logging;
+
+namespace AlneDex.POT.Entities.Pot.BusinessTransactions
+{
+	/// <summary>
+	/// Builds the first model of the business-transaction logs management screen.
+	/// </summary>
+	public class InitPOTManagementV2ModelBusinessTransaction : BusinessTransaction<InitPOTManagementV2ModelBusinessTransactionInput, InitPOTManagementV2ModelBusinessTransactionOuput>
+	{
+		public InitPOTManagementV2ModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
+		{
+		}
+
+		public override void Execute()
+		{
+			throw new NotImplementedException("InitPOTManagementV2Model: issue \"Management screen models\"");
+		}
+	}
+
+	/// <summary>
+	/// The input of InitPOTManagementV2ModelBusinessTransaction.
+	/// </summary>
+	public class InitPOTManagementV2ModelBusinessTransactionInput
+	{
+	}
+
+	/// <summary>
+	/// The output of InitPOTManagementV2ModelBusinessTransaction.
+	/// </summary>
+	public class InitPOTManagementV2ModelBusinessTransactionOuput
+	{
+		public CustomList<BTLog> Results { get; set; }
+		public BTLogSearchParameters SearchCriteria { get; set; }
+		public CustomList<string> Databases { get; set; }
+		public string DatabaseSelected { get; set; }
+		public CustomList<ListItem> ResultTypes { get; set; }
+		public CustomList<ListItem> SearchByOptions { get; set; }
+		public string SearchBy { get; set; }
+		public CustomList<CompanySearchQueryQueryResultSetDataContract> Companies { get; set; }
+		public string CompanyName { get; set; }
+		public CustomList<UserSearchByNameQueryResultSetDataContract> UserList { get; set; }
+		public string Username { get; set; }
+		public CustomList<ListItem> EventTypes { get; set; }
+		public CustomList<ListItem> EventTypesFiltered { get; set; }
+		public string EventTypeName { get; set; }
+		public int? StartIndex { get; set; }
+		public int? EndIndex { get; set; }
+		public int? StartIndexCompanies { get; set; }
+		public int? EndIndexCompanies { get; set; }
+		public int? StartIndexUsers { get; set; }
+		public int? EndIndexUsers { get; set; }
+	}
+}
