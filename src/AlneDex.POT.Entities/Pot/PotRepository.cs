@@ -50,19 +50,73 @@ namespace AlneDex.POT.Entities.Pot
 		#region Tables
 
 		/// <summary>
-		/// The logs of a database; an empty name means the default database.
+		/// The database of the name; an empty name means the default database.
 		/// </summary>
-		public static List<BTLog> BTLogs(string databaseName)
+		public static string Database(string databaseName)
 		{
-			return RepositoryContext.Current.Table<BTLog>(string.IsNullOrEmpty(databaseName) ? DefaultDatabase : databaseName);
+			return string.IsNullOrEmpty(databaseName) ? DefaultDatabase : databaseName;
 		}
 
 		/// <summary>
-		/// The platform external items of a database; an empty name means the default database.
+		/// The logs of a database.
+		/// </summary>
+		public static List<BTLog> BTLogs(string databaseName)
+		{
+			return RepositoryContext.Current.Table<BTLog>(Database(databaseName));
+		}
+
+		/// <summary>
+		/// The platform external items of a database.
 		/// </summary>
 		public static List<PlatformExternalItem> PETs(string databaseName)
 		{
-			return RepositoryContext.Current.Table<PlatformExternalItem>(string.IsNullOrEmpty(databaseName) ? DefaultDatabase : databaseName);
+			return RepositoryContext.Current.Table<PlatformExternalItem>(Database(databaseName));
+		}
+
+		#endregion
+
+		#region Searches
+
+		/// <summary>
+		/// The logs of a database that meet every filled criterion, newest first.
+		/// </summary>
+		public static CustomList<BTLog> SearchBTLogs(string databaseName, BTLogSearchParameters criteria)
+		{
+			return Search(BTLogs(databaseName), criteria, log => log.Date, log => new[] { log.EventType, log.ResultType, log.CompanyName, log.UserName });
+		}
+
+		/// <summary>
+		/// The platform external items of a database that meet every filled criterion, newest first.
+		/// </summary>
+		public static CustomList<PlatformExternalItem> SearchPETs(string databaseName, PETSearchParameters criteria)
+		{
+			return Search(PETs(databaseName), criteria, pet => pet.Date, pet => new[] { pet.EventType, pet.ResultType, pet.CompanyName, pet.UserName });
+		}
+
+		private static CustomList<T> Search<T>(List<T> table, BTLogSearchParameters criteria, Func<T, DateTime> date, Func<T, string[]> names)
+		{
+			string[] wanted = { criteria.EventType, criteria.ResultType, criteria.CompanyName, criteria.UserName };
+			return new CustomList<T>(table
+				.Where(record => (criteria.DateFrom == null || date(record) >= criteria.DateFrom) && (criteria.DateTo == null || date(record) <= criteria.DateTo)
+					&& names(record).Zip(wanted, (name, wantedName) => string.IsNullOrEmpty(wantedName) || name == wantedName).All(met => met))
+				.OrderByDescending(date));
+		}
+
+		#endregion
+
+		#region Export
+
+		/// <summary>
+		/// Writes records to a new CSV file under ExportFolder, the header and then a line a record, at most MaxExportResults of them;
+		/// returns the file's id, the name of the file without .csv.
+		/// </summary>
+		public static string Export<T>(CustomList<T> records, string header, Func<T, object[]> fields, out bool exceededMaxResults)
+		{
+			string fileId = Guid.NewGuid().ToString();
+			Directory.CreateDirectory(ExportFolder);
+			File.WriteAllLines(Path.Combine(ExportFolder, fileId + ".csv"), new[] { header }.Concat(records.Take(MaxExportResults).Select(record => string.Join(";", fields(record)))));
+			exceededMaxResults = records.Count > MaxExportResults;
+			return fileId;
 		}
 
 		#endregion

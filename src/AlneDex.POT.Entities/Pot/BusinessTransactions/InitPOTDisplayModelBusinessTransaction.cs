@@ -1,4 +1,5 @@
-using System;
+using System.Collections.Generic;
+using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
@@ -14,9 +15,15 @@ namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 		{
 		}
 
+		/// <summary>
+		/// The log with the Id, with its content and names; an Id that is not in the database is an error.
+		/// </summary>
 		public override void Execute()
 		{
-			throw new NotImplementedException("InitPOTDisplayModel: issue \"BTLog jobs\"");
+			BTLog log = PotRepository.BTLogs(Input.DatabaseName).FirstOrDefault(stored => stored.Id == Input.Id);
+			if (log == null)
+				throw new KeyNotFoundException(string.Format("BTLog {0} not found in {1}", Input.Id, PotRepository.Database(Input.DatabaseName)));
+			Output = new InitPOTDisplayModelBusinessTransactionOuput { BTLog = log, POTContent = log.Content, ProviderName = log.ProviderName, CompanyName = log.CompanyName, UserName = log.UserName };
 		}
 	}
 

@@ -1,4 +1,3 @@
-using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -15,9 +14,12 @@ namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 		{
 		}
 
+		/// <summary>
+		/// The logs of the database that meet every filled criterion, newest first.
+		/// </summary>
 		public override void Execute()
 		{
-			throw new NotImplementedException("POTDatabaseSearchV2: issue \"BTLog jobs\"");
+			Output = new POTDatabaseSearchV2BusinessTransactionOuput { POTSearchResults = PotRepository.SearchBTLogs(Input.DatabaseName, Input.SearchParameters) };
 		}
 	}
 

@@ -1,4 +1,3 @@
-using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Logging;
@@ -14,9 +13,15 @@ namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 		{
 		}
 
+		/// <summary>
+		/// Writes the logs that the search finds to a CSV file under ExportFolder, at most MaxExportResults of them.
+		/// </summary>
 		public override void Execute()
 		{
-			throw new NotImplementedException("POTExportSearchV2: issue \"BTLog jobs\"");
+			bool exceededMaxResults;
+			string fileId = PotRepository.Export(PotRepository.SearchBTLogs(Input.DatabaseName, Input.SearchParameters), "Id;Date;ProviderName;EventType;ResultType;CompanyName;UserName",
+				log => new object[] { log.Id, log.Date.ToString("s"), log.ProviderName, log.EventType, log.ResultType, log.CompanyName, log.UserName }, out exceededMaxResults);
+			Output = new POTExportSearchV2BusinessTransactionOuput { FileId = fileId, ExceededMaxResults = exceededMaxResults };
 		}
 	}
 

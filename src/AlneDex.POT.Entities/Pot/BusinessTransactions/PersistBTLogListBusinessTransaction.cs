@@ -1,4 +1,5 @@
-using System;
+using System.Collections.Generic;
+using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -15,9 +16,19 @@ namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 		{
 		}
 
+		/// <summary>
+		/// Stores the logs in the default database, each with the next Id of its table; Success is false for a missing or empty list.
+		/// </summary>
 		public override void Execute()
 		{
-			throw new NotImplementedException("PersistBTLogList: issue \"BTLog jobs\"");
+			List<BTLog> table = PotRepository.BTLogs(PotRepository.DefaultDatabase);
+			long id = table.Count == 0 ? 0 : table.Max(log => log.Id);
+			foreach (BTLog log in Input.BTLogs ?? new CustomList<BTLog>())
+			{
+				log.Id = ++id;
+				table.Add(log);
+			}
+			Output = new PersistBTLogListBusinessTransactionOuput { Success = Input.BTLogs != null && Input.BTLogs.Count > 0 };
 		}
 	}
 
