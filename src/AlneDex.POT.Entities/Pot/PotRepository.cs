@@ -73,6 +73,22 @@ namespace AlneDex.POT.Entities.Pot
 			return RepositoryContext.Current.Table<PlatformExternalItem>(Database(databaseName));
 		}
 
+		/// <summary>
+		/// Adds records to a table, setId giving each the next Id of the table (the largest + 1); false when there are none.
+		/// </summary>
+		public static bool Store<T>(List<T> table, CustomList<T> records, Func<T, long> id, Action<T, long> setId)
+		{
+			if (records == null || records.Count == 0)
+				return false;
+			long lastId = table.Count == 0 ? 0 : table.Max(id);
+			foreach (T record in records)
+			{
+				setId(record, ++lastId);
+				table.Add(record);
+			}
+			return true;
+		}
+
 		#endregion
 
 		#region Searches

@@ -1,4 +1,3 @@
-using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Communications;
@@ -14,9 +13,15 @@ namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 		{
 		}
 
+		/// <summary>
+		/// Writes the items that the search finds to a CSV file under ExportFolder, at most MaxExportResults of them.
+		/// </summary>
 		public override void Execute()
 		{
-			throw new NotImplementedException("ExportPETSearch: issue \"PET jobs\"");
+			bool exceededMaxResults;
+			string fileId = PotRepository.Export(PotRepository.SearchPETs(Input.DatabaseName, Input.SearchParameters), "Id;Date;UniqueId;EventType;ResultType;CompanyName;UserName",
+				pet => new object[] { pet.Id, pet.Date.ToString("s"), pet.UniqueId, pet.EventType, pet.ResultType, pet.CompanyName, pet.UserName }, out exceededMaxResults);
+			Output = new ExportPETSearchBusinessTransactionOuput { FileId = fileId, ExceededMaxResults = exceededMaxResults };
 		}
 	}
 

@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
+using Fenlalio.CommonLibrary.Services.Implementation.Communications;
 
 namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 {
@@ -14,9 +18,15 @@ namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 		{
 		}
 
+		/// <summary>
+		/// The item whose UniqueId is PETUniqueId, or, when that is not given, whose Id is PETId; one that is not in the database is an error.
+		/// </summary>
 		public override void Execute()
 		{
-			throw new NotImplementedException("InitPETDisplayModel: issue \"PET jobs\"");
+			PlatformExternalItem pet = PotRepository.PETs(Input.DatabaseName).FirstOrDefault(stored => Input.PETUniqueId != null ? stored.UniqueId == Input.PETUniqueId : stored.Id == Input.PETId);
+			if (pet == null)
+				throw new KeyNotFoundException(string.Format("PET {0} not found in {1}", Input.PETUniqueId?.ToString() ?? Input.PETId.ToString(), PotRepository.Database(Input.DatabaseName)));
+			Output = new InitPETDisplayModelBusinessTransactionOuput { PET = CommunicationsServiceAdapter.Transform(pet) };
 		}
 	}
 

@@ -1,4 +1,3 @@
-using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -15,9 +14,12 @@ namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 		{
 		}
 
+		/// <summary>
+		/// The items of the database that meet every filled criterion, newest first.
+		/// </summary>
 		public override void Execute()
 		{
-			throw new NotImplementedException("PETDatabaseSearch: issue \"PET jobs\"");
+			Output = new PETDatabaseSearchBusinessTransactionOuput { PETSearchResults = PotRepository.SearchPETs(Input.DatabaseName, Input.SearchParameters) };
 		}
 	}
 

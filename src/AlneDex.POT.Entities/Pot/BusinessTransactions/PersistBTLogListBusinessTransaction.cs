@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -21,14 +19,7 @@ namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 		/// </summary>
 		public override void Execute()
 		{
-			List<BTLog> table = PotRepository.BTLogs(PotRepository.DefaultDatabase);
-			long id = table.Count == 0 ? 0 : table.Max(log => log.Id);
-			foreach (BTLog log in Input.BTLogs ?? new CustomList<BTLog>())
-			{
-				log.Id = ++id;
-				table.Add(log);
-			}
-			Output = new PersistBTLogListBusinessTransactionOuput { Success = Input.BTLogs != null && Input.BTLogs.Count > 0 };
+			Output = new PersistBTLogListBusinessTransactionOuput { Success = PotRepository.Store(PotRepository.BTLogs(PotRepository.DefaultDatabase), Input.BTLogs, log => log.Id, (log, id) => log.Id = id) };
 		}
 	}
 

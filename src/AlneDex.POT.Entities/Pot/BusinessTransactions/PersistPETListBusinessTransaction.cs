@@ -15,9 +15,21 @@ namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 		{
 		}
 
+		/// <summary>
+		/// Stores the items in the default database, each with the next Id of its table and a new UniqueId where it has none;
+		/// Success is false for a missing or empty list.
+		/// </summary>
 		public override void Execute()
 		{
-			throw new NotImplementedException("PersistPETList: issue \"PET jobs\"");
+			Output = new PersistPETListBusinessTransactionOuput
+			{
+				Success = PotRepository.Store(PotRepository.PETs(PotRepository.DefaultDatabase), Input.PETlist, pet => pet.Id, (pet, id) =>
+				{
+					pet.Id = id;
+					if (pet.UniqueId == Guid.Empty)
+						pet.UniqueId = Guid.NewGuid();
+				})
+			};
 		}
 	}
 
