@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Entities.Logging;
 
@@ -116,6 +117,18 @@ namespace AlneDex.POT.Entities.Pot
 				.Where(record => (criteria.DateFrom == null || date(record) >= criteria.DateFrom) && (criteria.DateTo == null || date(record) <= criteria.DateTo)
 					&& names(record).Zip(wanted, (name, wantedName) => string.IsNullOrEmpty(wantedName) || name == wantedName).All(met => met))
 				.OrderByDescending(date));
+		}
+
+		#endregion
+
+		#region Choice lists
+
+		/// <summary>
+		/// The distinct values, sorted, as list items.
+		/// </summary>
+		public static CustomList<ListItem> ListItems(IEnumerable<string> values)
+		{
+			return new CustomList<ListItem>(values.Distinct().OrderBy(value => value).Select(value => new ListItem { Name = value }));
 		}
 
 		#endregion

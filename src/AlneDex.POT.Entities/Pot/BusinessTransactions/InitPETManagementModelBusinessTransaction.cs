@@ -1,4 +1,5 @@
-using System;
+using System.Linq;
+using AlneDex.Services.Community;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -7,6 +8,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
+using Fenlalio.CommonLibrary.Services.Implementation.Communications;
 
 namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 {
@@ -15,13 +17,40 @@ namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 	/// </summary>
 	public class InitPETManagementModelBusinessTransaction : BusinessTransaction<InitPETManagementModelBusinessTransactionInput, InitPETManagementModelBusinessTransactionOuput>
 	{
+		private readonly SessionInfo sessionInfo;
+
 		public InitPETManagementModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo)
 		{
+			this.sessionInfo = sessionInfo;
 		}
 
+		/// <summary>
+		/// The databases with the default one selected, the choice lists from its items, and the first page of its items (newest first),
+		/// of the companies and of the users, in the caller's time zone; nothing is searched for yet.
+		/// </summary>
 		public override void Execute()
 		{
-			throw new NotImplementedException("InitPETManagementModel: issue \"Management screen models\"");
+			string database = PotRepository.DefaultDatabase;
+			int pageSize = PotRepository.PageSize;
+			CommunityService community = new CommunityService();
+			Output = new InitPETManagementModelBusinessTransactionOuput
+			{
+				Databases = PotRepository.Databases,
+				DatabaseSelected = database,
+				SearchCriteria = new PETSearchParameters(),
+				ResultTypes = PotRepository.ListItems(PotRepository.PETs(database).Select(pet => pet.ResultType)),
+				EventTypes = PotRepository.ListItems(PotRepository.PETs(database).Select(pet => pet.EventType)),
+				TimeZoneCode = sessionInfo.TimeZoneCode,
+				StartIndex = 1,
+				EndIndex = pageSize,
+				Results = new CustomList<PETSearchQueryResultSetDataContract>(PotRepository.SearchPETs(database, new PETSearchParameters()).Take(pageSize).Select(CommunicationsServiceAdapter.Transform)),
+				StartIndexCompanies = 1,
+				EndIndexCompanies = pageSize,
+				Companies = community.CompanySearchQuery(1, pageSize),
+				StartIndexUsers = 1,
+				EndIndexUsers = pageSize,
+				UserList = community.UserSearchByName(1, pageSize)
+			};
 		}
 	}
 

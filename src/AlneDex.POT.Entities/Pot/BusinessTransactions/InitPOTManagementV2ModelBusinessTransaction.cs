@@ -1,4 +1,5 @@
-using System;
+using System.Linq;
+using AlneDex.Services.Community;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -18,9 +19,38 @@ namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 		{
 		}
 
+		/// <summary>
+		/// The databases with the default one selected, the choice lists from its logs, and the first page of its logs (newest first),
+		/// of the companies and of the users; nothing is searched for yet.
+		/// </summary>
 		public override void Execute()
 		{
-			throw new NotImplementedException("InitPOTManagementV2Model: issue \"Management screen models\"");
+			string database = PotRepository.DefaultDatabase;
+			int pageSize = PotRepository.PageSize;
+			CustomList<ListItem> eventTypes = PotRepository.ListItems(PotRepository.BTLogs(database).Select(log => log.EventType));
+			CustomList<ListItem> searchByOptions = new CustomList<ListItem> { new ListItem { Name = "Company" }, new ListItem { Name = "User" } };
+			CommunityService community = new CommunityService();
+			Output = new InitPOTManagementV2ModelBusinessTransactionOuput
+			{
+				Databases = PotRepository.Databases,
+				DatabaseSelected = database,
+				SearchCriteria = new BTLogSearchParameters(),
+				ResultTypes = PotRepository.ListItems(PotRepository.BTLogs(database).Select(log => log.ResultType)),
+				EventTypes = eventTypes,
+				// All of them, as EventTypeName is still empty.
+				EventTypesFiltered = new CustomList<ListItem>(eventTypes),
+				SearchByOptions = searchByOptions,
+				SearchBy = searchByOptions[0].Name,
+				StartIndex = 1,
+				EndIndex = pageSize,
+				Results = new CustomList<BTLog>(PotRepository.SearchBTLogs(database, new BTLogSearchParameters()).Take(pageSize)),
+				StartIndexCompanies = 1,
+				EndIndexCompanies = pageSize,
+				Companies = community.CompanySearchQuery(1, pageSize),
+				StartIndexUsers = 1,
+				EndIndexUsers = pageSize,
+				UserList = community.UserSearchByName(1, pageSize)
+			};
 		}
 	}
 
