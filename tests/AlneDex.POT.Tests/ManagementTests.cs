@@ -21,14 +21,15 @@ namespace AlneDex.POT.Tests
 		[Fact]
 		public void InitPOTManagementV2ModelShowsTheFirstPageOfTheDefaultDatabase()
 		{
-			service.PersistBTLogList(new PersistBTLogListRequestMessage { BTLogs = new CustomListDataContract<BTLogDataContract>(Dates.Select(date => new BTLogDataContract { Date = date, EventType = eventType, ResultType = "Warning" })) });
+			service.PersistBTLogList(new PersistBTLogListRequestMessage { BTLogs = new CustomListDataContract<BTLogDataContract>(Dates.Select(date => new BTLogDataContract { Date = date, EventType = eventType, ResultType = date == Dates[0] ? "Warning" : "Alert" })) });
 
 			InitPOTManagementV2ModelResponseMessage model = service.InitPOTManagementV2Model(new InitPOTManagementV2ModelRequestMessage());
 
 			Assert.Equal(new[] { "POT", "POTArchive" }, model.Databases);
 			Assert.Equal("POT", model.DatabaseSelected);
+			Assert.Equal(model.ResultTypes.Select(item => item.Name).OrderBy(name => name), model.ResultTypes.Select(item => item.Name));
 			Assert.Contains("Warning", model.ResultTypes.Select(item => item.Name));
-			Assert.Equal(model.EventTypes.Select(item => item.Name).OrderBy(name => name), model.EventTypes.Select(item => item.Name));
+			Assert.Contains("Alert", model.ResultTypes.Select(item => item.Name));
 			Assert.Equal(model.EventTypes.Select(item => item.Name), model.EventTypesFiltered.Select(item => item.Name));
 			Assert.Contains(eventType, model.EventTypes.Select(item => item.Name));
 			Assert.Equal("Company", model.SearchBy);
