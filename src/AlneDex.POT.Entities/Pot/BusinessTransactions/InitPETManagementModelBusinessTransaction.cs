@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using AlneDex.Services.Community;
 using AlneDex.Services.Community.Contracts.Companies;
@@ -32,14 +33,15 @@ namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 		{
 			string database = PotRepository.DefaultDatabase;
 			int pageSize = PotRepository.PageSize;
+			List<PlatformExternalItem> pets = PotRepository.PETs(database);
 			CommunityService community = new CommunityService();
 			Output = new InitPETManagementModelBusinessTransactionOuput
 			{
 				Databases = PotRepository.Databases,
 				DatabaseSelected = database,
 				SearchCriteria = new PETSearchParameters(),
-				ResultTypes = PotRepository.ListItems(PotRepository.PETs(database).Select(pet => pet.ResultType)),
-				EventTypes = PotRepository.ListItems(PotRepository.PETs(database).Select(pet => pet.EventType)),
+				ResultTypes = PotRepository.ListItems(pets.Select(pet => pet.ResultType)),
+				EventTypes = PotRepository.ListItems(pets.Select(pet => pet.EventType)),
 				TimeZoneCode = sessionInfo.TimeZoneCode,
 				StartIndex = 1,
 				EndIndex = pageSize,

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using AlneDex.Services.Community;
 using AlneDex.Services.Community.Contracts.Companies;
@@ -27,7 +28,8 @@ namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 		{
 			string database = PotRepository.DefaultDatabase;
 			int pageSize = PotRepository.PageSize;
-			CustomList<ListItem> eventTypes = PotRepository.ListItems(PotRepository.BTLogs(database).Select(log => log.EventType));
+			List<BTLog> logs = PotRepository.BTLogs(database);
+			CustomList<ListItem> eventTypes = PotRepository.ListItems(logs.Select(log => log.EventType));
 			CustomList<ListItem> searchByOptions = new CustomList<ListItem> { new ListItem { Name = "Company" }, new ListItem { Name = "User" } };
 			CommunityService community = new CommunityService();
 			Output = new InitPOTManagementV2ModelBusinessTransactionOuput
@@ -35,7 +37,7 @@ namespace AlneDex.POT.Entities.Pot.BusinessTransactions
 				Databases = PotRepository.Databases,
 				DatabaseSelected = database,
 				SearchCriteria = new BTLogSearchParameters(),
-				ResultTypes = PotRepository.ListItems(PotRepository.BTLogs(database).Select(log => log.ResultType)),
+				ResultTypes = PotRepository.ListItems(logs.Select(log => log.ResultType)),
 				EventTypes = eventTypes,
 				// All of them, as EventTypeName is still empty.
 				EventTypesFiltered = new CustomList<ListItem>(eventTypes),
