@@ -23,13 +23,13 @@ namespace AlneDex.POT.Services.Host
 		}
 
 		/// <summary>
-		/// Opens the singleton PotService at an address, with basicHttpBinding; its errors reach callers as faults with their message.
+		/// Opens the singleton PotService at an address, with basicHttpBinding; its errors reach callers as faults that keep their details on the server.
 		/// </summary>
 		public static ServiceHost Open(string address)
 		{
 			ServiceHost host = new ServiceHost(new PotService(), new Uri(address));
 			host.AddServiceEndpoint(typeof(IPotService), new BasicHttpBinding(), "");
-			host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
+			host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = false;
 			host.Open();
 			return host;
 		}

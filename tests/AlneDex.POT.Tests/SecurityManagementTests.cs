@@ -28,11 +28,14 @@ namespace AlneDex.POT.Tests
 			using (ServiceHost host = Program.Open(address))
 			using (ChannelFactory<IPotService> factory = new ChannelFactory<IPotService>(new BasicHttpBinding(), address))
 			{
-				InitSecurityManagementModelResponseMessage model = factory.CreateChannel().InitSecurityManagementModel(new InitSecurityManagementModelRequestMessage());
+				IPotService channel = factory.CreateChannel();
+				InitSecurityManagementModelResponseMessage model = channel.InitSecurityManagementModel(new InitSecurityManagementModelRequestMessage());
 
 				Assert.Equal(new[] { "AlneDex Marketplace", "AlneDex Archive" }, model.Databases.Select(d => d.Name));
 				Assert.Equal("POT", model.DatabaseSelected);
 				Assert.Empty(model.ReplyAnalysisSelected);
+				FaultException fault = Assert.ThrowsAny<FaultException>(() => channel.InitPOTDisplayModel(new InitPOTDisplayModelRequestMessage { Id = 0 }));
+				Assert.IsNotType<FaultException<ExceptionDetail>>(fault);
 			}
 		}
 	}
