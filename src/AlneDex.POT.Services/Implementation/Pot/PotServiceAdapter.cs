@@ -1,6 +1,5 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.POT.Services.Implementation.Pot
 {
@@ -64,7 +63,7 @@ namespace AlneDex.POT.Services.Implementation.Pot
 		public static void Fill(AlneDex.POT.Entities.Pot.BusinessTransactions.PersistPETListBusinessTransactionInput btInput, AlneDex.POT.Services.Contracts.Pot.PersistPETListRequestMessage dc)
 		{
 			// Copy property PETList
-			btInput.PETlist = (CustomList<Fenlalio.CommonLibrary.Entities.Communications.PlatformExternalItem>)Fenlalio.CommonLibrary.Services.Implementation.Communications.CommunicationsServiceAdapter.Transform(dc.PETlist);
+			btInput.PETlist = Fenlalio.CommonLibrary.Services.Implementation.Communications.CommunicationsServiceAdapter.Transform(dc.PETlist);
 		} 
 
 
@@ -95,7 +94,7 @@ namespace AlneDex.POT.Services.Implementation.Pot
 		public static void Fill(AlneDex.POT.Entities.Pot.BusinessTransactions.PersistBTLogListBusinessTransactionInput btInput, AlneDex.POT.Services.Contracts.Pot.PersistBTLogListRequestMessage dc)
 		{
 			// Copy property BTLogs
-			btInput.BTLogs = (CustomList<Fenlalio.CommonLibrary.Entities.Logging.BTLog>)Fenlalio.CommonLibrary.Services.Implementation.Logging.LoggingServiceAdapter.Transform(dc.BTLogs);	
+			btInput.BTLogs = Fenlalio.CommonLibrary.Services.Implementation.Logging.LoggingServiceAdapter.Transform(dc.BTLogs);	
 		} 
 
 
