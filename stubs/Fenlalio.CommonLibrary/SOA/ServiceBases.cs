@@ -13,8 +13,8 @@ namespace Fenlalio.CommonLibrary.SOA
 	public abstract class ServiceImplementationBase
 	{
 		/// <summary>
-		/// Runs an operation. An error it throws goes on to WCF, which sends it to the caller as a fault carrying its message
-		/// (the host includes exception detail in faults).
+		/// Runs an operation. An error it throws goes on to WCF, which sends it to the caller as a fault
+		/// (the host keeps the exception's details on the server).
 		/// </summary>
 		protected TResponse Execute<TRequest, TResponse>(TRequest request, Func<TRequest, TResponse> implementation)
 		{
